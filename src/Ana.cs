@@ -4,6 +4,11 @@ using System.Windows.Forms;
 
 internal class Ana
 {
+  [System.STAThread]
+  static void Main()
+  {
+    if (PrgA.IlkBaşlama()) Application.Run(new Mevduat_2.FrmMevduat_2());
+  }
 
   public static bool ResourceDosyalariAktar()
   {
