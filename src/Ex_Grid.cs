@@ -43,6 +43,14 @@ public class Ex_Grid : DataGridView
         base.KeyDown += _KeyDown;
     }
 
+    // Windows shows no new-row placeholder on a read-only grid, and the calls below count on it;
+    // Mono keeps one unless adding rows is turned off with ReadOnly.
+    protected override void OnReadOnlyChanged(EventArgs e)
+    {
+        base.OnReadOnlyChanged(e);
+        AllowUserToAddRows = !ReadOnly;
+    }
+
     #endregion
 
     #region "Verileri Göster"

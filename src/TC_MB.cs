@@ -4,6 +4,12 @@ using System.Xml;
 class TC_MB
 {
     /// <summary>
+    /// The root of the bank's rate files, from the program's settings (App.config, key TCMB_Adres);
+    /// the bank's own address when the setting is missing.
+    /// </summary>
+    static string Kök = System.Configuration.ConfigurationManager.AppSettings["TCMB_Adres"] ?? "https://www.tcmb.gov.tr/";
+
+    /// <summary>
     /// Returns 0 when the file or the currency node cannot be read. Saat selects the time-stamped
     /// conversion-rate file.
     /// </summary>
@@ -81,12 +87,12 @@ class TC_MB
         {
 
             if (T >= DateTime.Today)
-                return "https://www.tcmb.gov.tr/kurlar/today.xml";
+                return Kök + "kurlar/today.xml";
             else
             {
                 // By default a past date is first moved to the previous rate day.
                 if (ÖncekiKurGününeBak) T = ÖncekiKurGünü(T);
-                return "https://www.tcmb.gov.tr/kurlar/" + T.Year + Genel.SağdanAl("0" + T.Month.ToString(), 2) + "/" +
+                return Kök + "kurlar/" + T.Year + Genel.SağdanAl("0" + T.Month.ToString(), 2) + "/" +
                     Genel.SağdanAl("0" + T.Day.ToString(), 2) + Genel.SağdanAl("0" + T.Month.ToString(), 2) + T.Year + ".xml";
             }
         }
@@ -94,7 +100,7 @@ class TC_MB
         {
             Saat = Saat.Replace(":", "").Replace(".", "");
 
-            return "https://www.tcmb.gov.tr/reeskontkur/" + T.Year + Genel.SağdanAl("0" + T.Month.ToString(), 2) + "/" +
+            return Kök + "reeskontkur/" + T.Year + Genel.SağdanAl("0" + T.Month.ToString(), 2) + "/" +
                    Genel.SağdanAl("0" + T.Day.ToString(), 2) + Genel.SağdanAl("0" + T.Month.ToString(), 2) + T.Year + "-" + Saat + ".xml";
         }
     }

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Reflection;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -38,7 +39,19 @@ namespace Microsoft.Office.Interop.Word
   public class Selection
   {
     internal Document Belge;
-    public void Paste() { Belge.Resimler.Add(System.Windows.Forms.Clipboard.GetImage()); }
+    public void Paste() { Belge.Resimler.Add(PanodakiResim()); }
+
+    // Mono's X11 clipboard says it holds a picture but gives none back within the process; the
+    // picture that it keeps to hand to other programs is read instead.
+    static Image PanodakiResim()
+    {
+      Image Resim = System.Windows.Forms.Clipboard.GetImage();
+      if (Resim != null) return Resim;
+      const BindingFlags Tümü = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+      Type X11 = typeof(System.Windows.Forms.Clipboard).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+      object Pano = X11?.GetField("Clipboard", Tümü)?.GetValue(null);
+      return Pano?.GetType().GetField("image_source", Tümü)?.GetValue(Pano) as Image;
+    }
   }
 
   public class Document

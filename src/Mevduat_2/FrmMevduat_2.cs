@@ -304,9 +304,9 @@ namespace Mevduat_2
         if (C != null)
         {
           if (Tetik_Combo == null) Tetik_Combo = new EventHandler(GridCombo_ValueChanged);
-          if (SonCombo != null) SonCombo.TextChanged -= Tetik_Combo;
+          if (SonCombo != null) SonCombo.SelectedIndexChanged -= Tetik_Combo;
           SonCombo = C;
-          SonCombo.TextChanged += Tetik_Combo;
+          SonCombo.SelectedIndexChanged += Tetik_Combo;
         }
       }
     }
@@ -746,7 +746,7 @@ namespace Mevduat_2
         case "180 Gün":
         case "182 Gün":
         case "183 Gün":
-        case "184 Gün":
+        case "181 Gün":
           { Cmb_5.SelectedIndex = 1; break; }
         case "270 Gün":
         case "271 Gün":

@@ -39,7 +39,37 @@ static class Kullanici
 
   public static T Al<T>(object Nesne, string Ad) { return (T)Nesne.GetType().GetField(Ad, Gizli).GetValue(Nesne); }
 
-  public static void Tıkla(Control C) { Olay(C, "OnClick", EventArgs.Empty); }
+  public static void Tıkla(Control C) { C.Focus(); Olay(C, "OnClick", EventArgs.Empty); }
+
+  /// <summary>Types Değer into a cell (or picks it from the cell's list) and leaves the cell.</summary>
+  public static void HücreyeYaz(DataGridView G, int Satir, int Kolon, string Değer)
+  {
+    G.Focus();
+    G.CurrentCell = G[Kolon, Satir];
+    G.BeginEdit(true);
+    ComboBox C = G.EditingControl as ComboBox;
+    if (C != null) C.SelectedItem = Değer; else G.EditingControl.Text = Değer;
+    G.Focus(); // Enter gives the focus back to the grid before the edit ends, as Windows does
+    G.EndEdit();
+  }
+
+  /// <summary>The deposit row of the tests: 10.000 ABD Doları of the 31.12.2021 balance sheet, converted on 05.03.2024 at 15:00 for 90 days at 5%.</summary>
+  public static void SatirGir(Ex_Grid G, int Satir, string Bilanço = "31.12.2021", string DönüşümTarihi = "05.03.2024")
+  {
+    // Under Mono a value typed into the empty new row is dropped when the edit ends, so the row
+    // is added first with the grid's Insert key (Satır Ekle).
+    G.Focus();
+    G.CurrentCell = G[0, Satir];
+    Olay(G, "OnKeyDown", new KeyEventArgs(Keys.Insert));
+    HücreyeYaz(G, Satir, 0, Bilanço);
+    HücreyeYaz(G, Satir, 1, "ABD Doları");
+    HücreyeYaz(G, Satir, 2, "10.000");
+    HücreyeYaz(G, Satir, 4, DönüşümTarihi);
+    HücreyeYaz(G, Satir, 5, "15:00");
+    HücreyeYaz(G, Satir, 9, "90 Gün");
+    HücreyeYaz(G, Satir, 10, "5");
+    HücreyeYaz(G, Satir, 14, "10:00");
+  }
 
   public static void Bas(Control C) { Olay(C, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)); }
 
