@@ -90,7 +90,7 @@ namespace Microsoft.Office.Interop.Excel
     public void Paste()
     {
       Tuple<int, int> Baş = Konum(Etkin);
-      string[] Satirlar = System.Windows.Forms.Clipboard.GetText().Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
+      string[] Satirlar = Regex.Split(System.Windows.Forms.Clipboard.GetText().TrimEnd('\r', '\n'), "\r?\n");
       for (int s = 0; s < Satirlar.Length; s++)
       {
         string[] Hücre = Satirlar[s].Split('\t');

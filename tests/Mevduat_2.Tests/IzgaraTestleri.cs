@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Mevduat_2;
+using Microsoft.Office.Interop.Excel;
+using Xunit;
+
+public class IzgaraTestleri
+{
+  static void SağTıklaSeç(Ex_Grid G, string Menü, int Kolon = 1, int Satir = 0)
+  {
+    Kullanici.Olay(G, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(Kolon, Satir, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
+    ContextMenuStrip PopUp = Kullanici.Al<ContextMenuStrip>(G, "PopUp");
+    Assert.True(PopUp.Visible);
+    PopUp.Items[Menü].PerformClick();
+    PopUp.Close();
+  }
+
+  static void Tuş(Ex_Grid G, Keys Tuş) { Kullanici.Olay(G, "OnKeyDown", new KeyEventArgs(Tuş)); }
+
+  static string ExceleGidenler(Action İş)
+  {
+    TextWriter Eski = Console.Out;
+    StringWriter Çıktı = new StringWriter();
+    Console.SetOut(Çıktı);
+    try { İş(); } finally { Console.SetOut(Eski); }
+    return Çıktı.ToString();
+  }
+
+  [Fact]
+  public void Menu_ve_tuslar_sec_kopyala_yapistir_ekle_sil_excele_ver()
+  {
+    FrmMevduat_2 F = Kullanici.FormuAç();
+    try
+    {
+      Ex_Grid G = Kullanici.Al<Ex_Grid>(F, "Grid_1");
+      Kullanici.SatirGir(G, 0);
+
+      SağTıklaSeç(G, "MnTümünüSeç");
+      Assert.Equal(G.ColumnCount * G.RowCount, G.SelectedCells.Count);
+      G.ClearSelection();
+      G[1, 0].Selected = true;
+      G[2, 0].Selected = true;
+      Tuş(G, Keys.Control | Keys.C);
+      Assert.Equal("ABD Doları\t10.000,00", Clipboard.GetText().Trim());
+
+      // Excel'den kopyalanmış iki satır, iki hücre: satırlar eklenir, para sütunu biçimlenir
+      Clipboard.SetText("Euro\t2500\r\nİngiliz Sterlini\t1.000,5\r\n");
+      G.CurrentCell = G[1, 1];
+      Tuş(G, Keys.Control | Keys.V);
+      Assert.Equal(new[] { "Euro", "2.500,00", "İngiliz Sterlini", "1.000,50" }, new[] { G.MetinÖğren(1, 1), G.MetinÖğren(2, 1), G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
+      int Satirlar = G.RowCount;
+
+      G.CurrentCell = G[1, 1];
+      Tuş(G, Keys.Insert);
+      Assert.Equal(Satirlar + 1, G.RowCount);
+      Assert.Equal("", G.MetinÖğren(1, 1));
+      Assert.Equal("Euro", G.MetinÖğren(1, 2));
+
+      // hücre seçiliyken Delete hücreyi temizler, satır seçiliyken satırı siler
+      G.ClearSelection();
+      G[2, 2].Selected = true;
+      Tuş(G, Keys.Delete);
+      Assert.Equal(new[] { "Euro", "" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
+      G.ClearSelection();
+      G.Rows[1].Selected = true;
+      G.Rows[2].Selected = true;
+      SağTıklaSeç(G, "MnSil");
+      Assert.Equal(Satirlar - 1, G.RowCount);
+      Assert.Equal("İngiliz Sterlini", G.MetinÖğren(1, 1));
+
+      // seçim Excel'e: başlığıyla
+      G.ClearSelection();
+      G[11, 0].Selected = true;
+      string Çıktı = ExceleGidenler(() => SağTıklaSeç(G, "MnExceleVer", 11));
+      Assert.Equal("Dradeto", ClsExcel.xlSheet.Name);
+      Assert.Equal("Hesaplananacak Faiz Getirisi", ClsExcel.xlSheet.Range["B1"].Value2);
+      Assert.Equal("3.910,81", ClsExcel.xlSheet.Range["B2"].Value2);
+      Assert.Contains("B2 = 3.910,81", Çıktı);
+    }
+    finally { Kullanici.Kapat(F, DialogResult.No); }
+  }
+}
