@@ -294,6 +294,35 @@ public class Ex_Grid : DataGridView
         Sort(Columns[KolonNo], Dizilim);
     }
 
+    // Mono sorts a column by its cells' text and never raises SortCompare; there the rows are
+    // compared through SortCompare here, as Windows does.
+    public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
+    {
+        if (Type.GetType("Mono.Runtime") == null) base.Sort(dataGridViewColumn, direction);
+        else base.Sort(new SiralamaKarşilaştiricisi(this, dataGridViewColumn, direction));
+    }
+
+    private class SiralamaKarşilaştiricisi : System.Collections.IComparer
+    {
+        private Ex_Grid G;
+        private DataGridViewColumn Kolon;
+        private int Yön;
+
+        public SiralamaKarşilaştiricisi(Ex_Grid Izgara, DataGridViewColumn K, ListSortDirection Dizilim)
+        {
+            G = Izgara; Kolon = K; Yön = Dizilim == ListSortDirection.Ascending ? 1 : -1;
+        }
+
+        public int Compare(object x, object y)
+        {
+            DataGridViewRow a = (DataGridViewRow)x, b = (DataGridViewRow)y;
+            if (a == b) return 0;
+            DataGridViewSortCompareEventArgs e = new DataGridViewSortCompareEventArgs(Kolon, a.Cells[Kolon.Index].Value, b.Cells[Kolon.Index].Value, a.Index, b.Index);
+            G.OnSortCompare(e);
+            return Yön * e.SortResult;
+        }
+    }
+
     private void _CellEnter(object sender, DataGridViewCellEventArgs e)
     {
         if (SatirinTamaminiSeç)

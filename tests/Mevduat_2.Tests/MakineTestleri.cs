@@ -46,6 +46,12 @@ public class MakineTestleri
       Assert.Equal(new Point(Yer.X + 20, Yer.Y + 15), P.Location);
       Kullanici.Tıkla(Kullanici.Al<PictureBox>(F, "Pic_KapatM"));
       Assert.False(P.Visible);
+
+      // 181 günlük vade hesap makinesinde 6 aylık vadedir
+      Ex_Grid G1 = Kullanici.Al<Ex_Grid>(F, "Grid_1");
+      Kullanici.HücreyeYaz(G1, 0, 9, "181 Gün");
+      Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay_1"));
+      Assert.Equal("6 Ay", Kullanici.Al<ComboBox>(F, "Cmb_5").Text);
     }
     finally { Kullanici.Kapat(F, DialogResult.No); }
   }
