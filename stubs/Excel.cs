@@ -141,7 +141,7 @@ namespace Microsoft.Office.Interop.Excel
     public object HorizontalAlignment { get; set; }
     public Interior Interior { get; } = new Interior();
     public Borders Borders { get; } = new Borders();
-    public Borders Outline { get; } = new Borders();
+    internal Borders Outline { get; } = new Borders();
     public Range Columns { get { return this; } }
     public bool AutoFitted { get; private set; }
 
