@@ -85,14 +85,7 @@ public class ExGridTestleri
       Assert.True(G.Rows[1].Selected);
       Assert.Equal(new Point(1, 1), G.CurrentCellAddress);
 
-      string Çıktı;
-      var Eski = Console.Out;
-      using (var Yazı = new System.IO.StringWriter())
-      {
-        Console.SetOut(Yazı);
-        try { G.ExceleVer("Sonuç", Süreç); } finally { Console.SetOut(Eski); }
-        Çıktı = Yazı.ToString();
-      }
+      string Çıktı = Kullanici.ExceleGidenler(() => G.ExceleVer("Sonuç", Süreç));
       Worksheet S = ClsExcel.xlSheet;
       Assert.Equal("Sonuç", S.Name);
       Assert.Equal("Liste\nNo", S.Range["A1"].Value2);

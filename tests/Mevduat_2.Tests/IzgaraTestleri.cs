@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Mevduat_2;
@@ -18,15 +17,6 @@ public class IzgaraTestleri
   }
 
   static void Tuş(Ex_Grid G, Keys Tuş) { Kullanici.Olay(G, "OnKeyDown", new KeyEventArgs(Tuş)); }
-
-  static string ExceleGidenler(Action İş)
-  {
-    TextWriter Eski = Console.Out;
-    StringWriter Çıktı = new StringWriter();
-    Console.SetOut(Çıktı);
-    try { İş(); } finally { Console.SetOut(Eski); }
-    return Çıktı.ToString();
-  }
 
   [Fact]
   public void Menu_ve_tuslar_sec_kopyala_yapistir_ekle_sil_excele_ver()
@@ -73,7 +63,7 @@ public class IzgaraTestleri
       // seçim Excel'e: başlığıyla
       G.ClearSelection();
       G[11, 0].Selected = true;
-      string Çıktı = ExceleGidenler(() => SağTıklaSeç(G, "MnExceleVer", 11));
+      string Çıktı = Kullanici.ExceleGidenler(() => SağTıklaSeç(G, "MnExceleVer", 11));
       Assert.Equal("Dradeto", ClsExcel.xlSheet.Name);
       Assert.Equal("Hesaplananacak Faiz Getirisi", ClsExcel.xlSheet.Range["B1"].Value2);
       Assert.Equal("3.910,81", ClsExcel.xlSheet.Range["B2"].Value2);

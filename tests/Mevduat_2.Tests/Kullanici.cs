@@ -37,6 +37,16 @@ static class Kullanici
 
   public static void Kapat(Form F, params object[] Cevaplar) { Yanıtla(() => F.Close(), Cevaplar); F.Dispose(); }
 
+  /// <summary>Runs İş and returns what the Excel stand-in printed meanwhile.</summary>
+  public static string ExceleGidenler(Action İş)
+  {
+    TextWriter Eski = Console.Out;
+    StringWriter Çıktı = new StringWriter();
+    Console.SetOut(Çıktı);
+    try { İş(); } finally { Console.SetOut(Eski); }
+    return Çıktı.ToString();
+  }
+
   public static T Al<T>(object Nesne, string Ad) { return (T)Nesne.GetType().GetField(Ad, Gizli).GetValue(Nesne); }
 
   public static void Tıkla(Control C) { C.Focus(); Olay(C, "OnClick", EventArgs.Empty); }
