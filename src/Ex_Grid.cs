@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
+using System.Reflection;
 
 public class Ex_Grid : DataGridView
 {
@@ -28,6 +29,9 @@ public class Ex_Grid : DataGridView
     public ToolStripMenuItem MnSil = new ToolStripMenuItem();
     private ToolStripSeparator MnBoş3 = new ToolStripSeparator();
     private ToolStripMenuItem MnExceleVer = new ToolStripMenuItem();
+    // Mono's DataGridView differs from Windows' in a few ways this grid and its forms count on; the
+    // overrides below bridge them under Mono only.
+    private static readonly bool MonoAltinda = Type.GetType("Mono.Runtime") != null;
 
     #endregion
 
@@ -49,6 +53,30 @@ public class Ex_Grid : DataGridView
     {
         base.OnReadOnlyChanged(e);
         AllowUserToAddRows = !ReadOnly;
+    }
+
+    // Windows makes the empty last row a real one, with a new empty row under it, as soon as a value
+    // is typed or picked in it; Mono only once the edit has ended, and till then reads the row's cells
+    // as empty, so what the edit handlers wrote to it was lost. Under Mono the row is made real here,
+    // before the form's handlers run.
+    protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+    {
+        if (MonoAltinda)
+        {
+            ComboBox C = e.Control as ComboBox;
+            if (C != null) { C.SelectedIndexChanged -= YeniSatiriGerçekYap; C.SelectedIndexChanged += YeniSatiriGerçekYap; }
+            else { e.Control.TextChanged -= YeniSatiriGerçekYap; e.Control.TextChanged += YeniSatiriGerçekYap; }
+        }
+        base.OnEditingControlShowing(e);
+    }
+
+    private void YeniSatiriGerçekYap(object sender, EventArgs e)
+    {
+        if (!IsCurrentCellInEditMode || CurrentCell.RowIndex != NewRowIndex) return;
+        BindingFlags Gizli = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(DataGridView).GetField("new_row_editing", Gizli).SetValue(this, false);
+        typeof(DataGridView).GetField("editing_row", Gizli).SetValue(this, null);
+        typeof(DataGridView).GetMethod("PrepareEditingRow", Gizli).Invoke(this, new object[] { true, false });
     }
 
     #endregion
@@ -180,6 +208,16 @@ public class Ex_Grid : DataGridView
         Clipboard.SetDataObject(DObject);
     }
 
+    // Mono ends each copied row with "\n", Windows with "\r\n", which MnYapiştir splits the rows on.
+    public override DataObject GetClipboardContent()
+    {
+        DataObject D = base.GetClipboardContent();
+        if (MonoAltinda && D != null)
+            foreach (string Biçim in new[] { DataFormats.Text, DataFormats.UnicodeText })
+                D.SetData(Biçim, false, D.GetData(Biçim).ToString().Replace("\n", "\r\n"));
+        return D;
+    }
+
     public void SeçimiExceleVer(string SayfaAd) {
         ClsExcel.Aç("");
         ClsExcel.SayfaAdiDeğiştir(1, SayfaAd);
@@ -298,7 +336,7 @@ public class Ex_Grid : DataGridView
     // compared through SortCompare here, as Windows does.
     public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
     {
-        if (Type.GetType("Mono.Runtime") == null) base.Sort(dataGridViewColumn, direction);
+        if (!MonoAltinda) base.Sort(dataGridViewColumn, direction);
         else base.Sort(new SiralamaKarşilaştiricisi(this, dataGridViewColumn, direction));
     }
 
@@ -373,6 +411,19 @@ public class Ex_Grid : DataGridView
     #endregion
 
     #region "PopUp"
+    // On a right click Windows leaves the current cell and the selection as they are and only raises
+    // CellMouseDown; Mono selects the clicked cell.
+    protected override void OnMouseDown(MouseEventArgs e)
+    {
+        if (!MonoAltinda || e.Button != MouseButtons.Right) { base.OnMouseDown(e); return; }
+        HitTestInfo H = HitTest(e.X, e.Y);
+        if (H.Type == DataGridViewHitTestType.Cell)
+        {
+            Rectangle R = GetCellDisplayRectangle(H.ColumnIndex, H.RowIndex, false);
+            OnCellMouseDown(new DataGridViewCellMouseEventArgs(H.ColumnIndex, H.RowIndex, e.X - R.X, e.Y - R.Y, e));
+        }
+    }
+
     private void _CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
     {
         if (e.Button == MouseButtons.Right)
@@ -456,6 +507,17 @@ public class Ex_Grid : DataGridView
     #endregion
 
     #region "Hücreleri Formatla"
+
+    // Windows gives the focus back to the grid before CellEndEdit when the edit ends within the grid
+    // (Enter, Tab, another cell); Mono after it, on every end of an edit but the one that comes of the
+    // focus leaving the grid.
+    private bool Ayriliyor;
+    protected override void OnLeave(EventArgs e) { Ayriliyor = true; base.OnLeave(e); Ayriliyor = false; }
+    protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+    {
+        if (MonoAltinda && !Ayriliyor) Focus();
+        base.OnCellEndEdit(e);
+    }
 
     private void _CellEndEdit(object sender, DataGridViewCellEventArgs e)
     {

@@ -19,6 +19,9 @@ public class HesapTestleri
     {
       Ex_Grid G = Kullanici.Al<Ex_Grid>(F, "Grid_1");
       Kullanici.SatirGir(G, 0);
+      // boş son satıra yazılanlar kalır, altına yeni boş satır gelir
+      Assert.Equal(new[] { "31.12.2021", "ABD Doları", "10.000,00", "05.03.2024" }, Satir(G, 0, 0, 1, 2, 4));
+      Assert.Equal(2, G.RowCount);
       // dönüşüm kuru, TL karşılığı, faiz, kapatma tarihi, kapatma kuru, destek, toplam
       string[] Beklenen = { "31,721", "317.210,00", "3.910,81", "03.06.2024", "32,215", "1.029,19", "4.940,00" };
       Assert.Equal(Beklenen, Satir(G, 0, 6, 7, 11, 13, 15, 16, 18));
@@ -26,6 +29,9 @@ public class HesapTestleri
       var Mesajlar = Kullanici.Yanıtla(() => Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Hesap")));
       Assert.Empty(Mesajlar);
       Assert.Equal(Beklenen, Satir(G, 0, 6, 7, 11, 13, 15, 16, 18));
+      // faiz oranı değişince hücreden çıkarken faiz, destek ve toplam yeniden hesaplanır
+      Kullanici.HücreyeYaz(G, 0, 10, "10");
+      Assert.Equal(new[] { "7.821,62", "", "7.821,62" }, Satir(G, 0, 11, 16, 18));
     }
     finally { Kullanici.Kapat(F); }
   }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Mevduat_2;
@@ -7,9 +8,11 @@ using Xunit;
 
 public class IzgaraTestleri
 {
+  /// <summary>Right-clicks the middle of a cell and picks Menü from the menu that opens.</summary>
   static void SağTıklaSeç(Ex_Grid G, string Menü, int Kolon = 1, int Satir = 0)
   {
-    Kullanici.Olay(G, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(Kolon, Satir, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
+    Rectangle R = G.GetCellDisplayRectangle(Kolon, Satir, false);
+    Kullanici.Olay(G, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, R.X + R.Width / 2, R.Y + R.Height / 2, 0));
     ContextMenuStrip PopUp = Kullanici.Al<ContextMenuStrip>(G, "PopUp");
     Assert.True(PopUp.Visible);
     PopUp.Items[Menü].PerformClick();
@@ -40,33 +43,45 @@ public class IzgaraTestleri
       G.CurrentCell = G[1, 1];
       Tuş(G, Keys.Control | Keys.V);
       Assert.Equal(new[] { "Euro", "2.500,00", "İngiliz Sterlini", "1.000,50" }, new[] { G.MetinÖğren(1, 1), G.MetinÖğren(2, 1), G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
+
+      // ızgaradan kopyalanan iki satır başka satırlara yapıştırılır
+      string[] İlkSatir = Enumerable.Range(0, G.ColumnCount).Select(k => G.MetinÖğren(k, 0)).ToArray();
+      G.ClearSelection();
+      for (int k = 0; k < G.ColumnCount; k++) { G[k, 0].Selected = true; G[k, 1].Selected = true; }
+      Tuş(G, Keys.Control | Keys.C);
+      G.CurrentCell = G[0, 1];
+      Tuş(G, Keys.Control | Keys.V);
+      Assert.Equal(İlkSatir, Enumerable.Range(0, G.ColumnCount).Select(k => G.MetinÖğren(k, 1)));
+      Assert.Equal(new[] { "Euro", "2.500,00" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
       int Satirlar = G.RowCount;
 
       G.CurrentCell = G[1, 1];
       Tuş(G, Keys.Insert);
       Assert.Equal(Satirlar + 1, G.RowCount);
       Assert.Equal("", G.MetinÖğren(1, 1));
-      Assert.Equal("Euro", G.MetinÖğren(1, 2));
+      Assert.Equal("ABD Doları", G.MetinÖğren(1, 2));
 
       // hücre seçiliyken Delete hücreyi temizler, satır seçiliyken satırı siler
       G.ClearSelection();
       G[2, 2].Selected = true;
       Tuş(G, Keys.Delete);
-      Assert.Equal(new[] { "Euro", "" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
+      Assert.Equal(new[] { "ABD Doları", "" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
       G.ClearSelection();
       G.Rows[1].Selected = true;
       G.Rows[2].Selected = true;
       SağTıklaSeç(G, "MnSil");
       Assert.Equal(Satirlar - 1, G.RowCount);
-      Assert.Equal("İngiliz Sterlini", G.MetinÖğren(1, 1));
+      Assert.Equal("Euro", G.MetinÖğren(1, 1));
 
-      // seçim Excel'e: başlığıyla
+      // sağ tıklamadan önce seçilen hücreler Excel'e: başlıklarıyla
       G.ClearSelection();
       G[11, 0].Selected = true;
-      string Çıktı = Kullanici.ExceleGidenler(() => SağTıklaSeç(G, "MnExceleVer", 11));
+      G[11, 1].Selected = true;
+      string Çıktı = Kullanici.ExceleGidenler(() => SağTıklaSeç(G, "MnExceleVer", 1));
+      Assert.Equal(2, G.SelectedCells.Count);
       Assert.Equal("Dradeto", ClsExcel.xlSheet.Name);
-      Assert.Equal("Hesaplananacak Faiz Getirisi", ClsExcel.xlSheet.Range["B1"].Value2);
-      Assert.Equal("3.910,81", ClsExcel.xlSheet.Range["B2"].Value2);
+      Assert.Equal(new object[] { "Hesaplananacak Faiz Getirisi", "3.910,81", null },
+        new[] { ClsExcel.xlSheet.Range["B1"].Value2, ClsExcel.xlSheet.Range["B2"].Value2, ClsExcel.xlSheet.Range["B3"].Value2 });
       Assert.Contains("B2 = 3.910,81", Çıktı);
     }
     finally { Kullanici.Kapat(F, DialogResult.No); }

@@ -51,26 +51,29 @@ static class Kullanici
 
   public static void Tıkla(Control C) { C.Focus(); Olay(C, "OnClick", EventArgs.Empty); }
 
-  /// <summary>Types Değer into a cell (or picks it from the cell's list) and leaves the cell.</summary>
+  /// <summary>Clicks a cell, types Değer into it (or picks it from the cell's list) and presses Enter.</summary>
   public static void HücreyeYaz(DataGridView G, int Satir, int Kolon, string Değer)
   {
     G.Focus();
     G.CurrentCell = G[Kolon, Satir];
     G.BeginEdit(true);
-    ComboBox C = G.EditingControl as ComboBox;
-    if (C != null) C.SelectedItem = Değer; else G.EditingControl.Text = Değer;
-    G.Focus(); // Enter gives the focus back to the grid before the edit ends, as Windows does
-    G.EndEdit();
+    Control E = G.EditingControl;
+    E.Focus();
+    ComboBox C = E as ComboBox;
+    if (C != null) C.SelectedItem = Değer; else E.Text = Değer;
+    TuşaBas(E, Keys.Enter);
+  }
+
+  /// <summary>Presses Tuş on C as the keyboard hands a key to the focused control.</summary>
+  public static void TuşaBas(Control C, Keys Tuş)
+  {
+    Message M = Message.Create(C.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Tuş, IntPtr.Zero);
+    C.PreProcessMessage(ref M);
   }
 
   /// <summary>The deposit row of the tests: 10.000 ABD Doları of the 31.12.2021 balance sheet, converted on 05.03.2024 at 15:00 for 90 days at 5%.</summary>
   public static void SatirGir(Ex_Grid G, int Satir, string Bilanço = "31.12.2021", string DönüşümTarihi = "05.03.2024")
   {
-    // Under Mono a value typed into the empty new row is dropped when the edit ends, so the row
-    // is added first with the grid's Insert key (Satır Ekle).
-    G.Focus();
-    G.CurrentCell = G[0, Satir];
-    Olay(G, "OnKeyDown", new KeyEventArgs(Keys.Insert));
     HücreyeYaz(G, Satir, 0, Bilanço);
     HücreyeYaz(G, Satir, 1, "ABD Doları");
     HücreyeYaz(G, Satir, 2, "10.000");

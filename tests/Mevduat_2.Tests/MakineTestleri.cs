@@ -50,6 +50,7 @@ public class MakineTestleri
       // 181 günlük vade hesap makinesinde 6 aylık vadedir
       Ex_Grid G1 = Kullanici.Al<Ex_Grid>(F, "Grid_1");
       Kullanici.HücreyeYaz(G1, 0, 9, "181 Gün");
+      G1.CurrentCell = G1[9, 0];
       Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay_1"));
       Assert.Equal("6 Ay", Kullanici.Al<ComboBox>(F, "Cmb_5").Text);
     }
