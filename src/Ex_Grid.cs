@@ -37,8 +37,13 @@ public class Ex_Grid : DataGridView
 
     #region "Event Handle"
 
+    // The handle is made again when it is recreated; the handlers are added the first time only.
+    private bool OlaylarBağli;
     protected override void OnHandleCreated(EventArgs e)
     {
+        base.OnHandleCreated(e);
+        if (OlaylarBağli) return;
+        OlaylarBağli = true;
         base.RowPostPaint += _RowPostPaint;
         base.CellEndEdit += _CellEndEdit;
         base.CellMouseDown += _CellMouseDown;
@@ -453,9 +458,11 @@ public class Ex_Grid : DataGridView
         switch (e.Column.Tag?.ToString())
         {
             case "Tarih":
-                // Convert.ToDateTime throws on text that is not a date, so this expects every cell
-                // in a date column to hold one.
-                if (Convert.ToDateTime(e.CellValue1) > Convert.ToDateTime(e.CellValue2))
+                // A cell that holds no date (empty text, as loaded or read back) sorts as the
+                // earliest, as an empty cell does.
+                DateTime t1 = e.CellValue1 != null && TarihGeçerli(e.CellValue1) ? Convert.ToDateTime(e.CellValue1) : DateTime.MinValue;
+                DateTime t2 = e.CellValue2 != null && TarihGeçerli(e.CellValue2) ? Convert.ToDateTime(e.CellValue2) : DateTime.MinValue;
+                if (t1 > t2)
                     e.SortResult = 1;
                 else
                     e.SortResult = -1;
@@ -599,7 +606,7 @@ public class Ex_Grid : DataGridView
                 float x = e.RowBounds.Location.X + (RowHeadersWidth - e.Graphics.MeasureString(yazi, Font).Width) - 4;
                 float y = e.RowBounds.Location.Y + (e.RowBounds.Height - e.Graphics.MeasureString(yazi, Font).Height) / 2;
                 Color renk = Color.DarkBlue ;
-                e.Graphics.DrawString(yazi, Font, new SolidBrush(renk), x, y);
+                using (SolidBrush Fırça = new SolidBrush(renk)) e.Graphics.DrawString(yazi, Font, Fırça, x, y);
             }
         }
     }

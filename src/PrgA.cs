@@ -213,8 +213,8 @@ class PrgA
         string URL1 =
             "bilgi.aspx?t=YavruIsle&u=" + Application.ProductName;
 
-        System.Net.WebClient client = new System.Net.WebClient();
-        try { var data = client.DownloadData(Dradeto_Adres.Url + URL1); }
-        catch (Exception) { }
+        using (System.Net.WebClient client = new System.Net.WebClient())
+            try { var data = client.DownloadData(Dradeto_Adres.Url + URL1); }
+            catch (Exception) { }
     }
 }

@@ -188,7 +188,7 @@ class TC_MB
             case "AZERBAYCAN YENİ MANATI":
                 L_Cins = "AZN";
                 break;
-            case "BİRLEŞİK ARAP EMİRLİKLERİ DİRHEMİ\t":
+            case "BİRLEŞİK ARAP EMİRLİKLERİ DİRHEMİ":
                 L_Cins = "AED";
                 break;
             default:

@@ -253,6 +253,7 @@ namespace Mevduat_2
     private void Yeni() 
     {
       Grid_1.Temizle();
+      Veri.Doviz = null;
       TxtUnvan.Text = "X Ltd. Şti."; 
       Lbl_Kaydet.Enabled = false;
       DüğmeyeBasildi(Btn_1);
@@ -462,7 +463,7 @@ namespace Mevduat_2
         for (int I = 0; I < Grid_1.RowCount; I++)   S += TekSatirKontrolü(I);
       }       
       if (string.IsNullOrEmpty(S)) Genel.Uyar("Hata bulunamadı.","Bilgi","TL Dönüşüm #2"); 
-      else Genel.Uyar(S, S, "TL Dönüşüm #2");
+      else Genel.Uyar(S, "Hata", "TL Dönüşüm #2");
     }
     private string TekSatirKontrolü(int Satir)
     {
@@ -497,7 +498,7 @@ namespace Mevduat_2
         }
         Lbl_Kaydet.Enabled = true;
       }
-      else Genel.Uyar(S, S, "TL Dönüşüm #2"); 
+      else Genel.Uyar(S, "Hata", "TL Dönüşüm #2"); 
     }
     
     private void Cmb_1_SelectedIndexChanged(object sender, EventArgs e) 
@@ -722,10 +723,18 @@ namespace Mevduat_2
       if (L.Equals(Lbl_Detay_1))
       {
         if (Lbl_Kaydet.Enabled) GridBilgileri("Öğren");
-        if (Grid_1.CurrentCell != null) S = Grid_1.CurrentCell.RowIndex;
+        // Veri.Doviz holds only the rows with an amount, in the grid's order: the row's place among them.
+        if (Grid_1.CurrentCell != null)
+        {
+          S = -1;
+          for (int I = 0; I <= Grid_1.CurrentCell.RowIndex; I++) if (Genel.RakamDeğeri(DeğerOku(Grid_1[2, I])) > 0d) S++;
+          if (Genel.RakamDeğeri(DeğerOku(Grid_1[2, Grid_1.CurrentCell.RowIndex])) <= 0d) S = -1;
+        }
       }
       else if (L.Equals(Lbl_Detay))
-        if (Grid_2.CurrentCell != null) S = Genel.SayiDeğeri(Grid_2[0, Grid_2.CurrentCell.RowIndex].Value.ToString()) - 1;
+        if (Grid_2.CurrentCell != null) S = Genel.SayiDeğeri(DeğerOku(Grid_2[0, Grid_2.CurrentCell.RowIndex])) - 1;
+      // No deposit there (a row without an amount, the totals row, no rows): the calculator stays as it is.
+      if (S < 0 || Veri.Doviz == null) return;
       _Doviz Dv = new _Doviz();
       Dv = Veri.Doviz[S];
       Cmb_1.Text = HesapTarih.ToString("dd.MM.yyyy");
@@ -800,6 +809,7 @@ namespace Mevduat_2
             PictureBox P = new PictureBox();
             P.Image = Ek.EkranResmiÇek(Pnl_Hesap, true);
             P.Image.Save(S, System.Drawing.Imaging.ImageFormat.Png);
+            P.Image.Dispose(); P.Dispose();
             MessageBox.Show("Resim Kaydedildi."); 
             break;
           case ".docx":

@@ -49,6 +49,9 @@ public class DosyaTestleri
       Unvan.Focus();
       Unvan.Text = "Yine kaydedilmeyen";
       Assert.Equal(new[] { "Veri girişlerini kaydedeyim mi?" }, Kullanici.Yanıtla(() => Kullanici.Tıkla(Yeni), DialogResult.No));
+      // açılan dosyanın mevduatı yeni dosyanın sonuçlarında kalmaz
+      Kullanici.Bas(Kullanici.Al<Button>(F, "Btn_2"));
+      Assert.Equal(0, Kullanici.Al<Ex_Grid>(F, "Grid_2").RowCount);
       Unvan.Focus();
       Unvan.Text = "Son";
       Assert.Equal(new[] { "Veri girişlerini kaydedeyim mi?", "Save As" }, Kullanici.Yanıtla(() => F.Close(), DialogResult.Yes, null));

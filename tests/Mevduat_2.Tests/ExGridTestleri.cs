@@ -47,6 +47,10 @@ public class ExGridTestleri
 
       G.Sirala(4);
       Assert.Equal(new[] { "28.02.2022", "31.12.2023", "05.03.2024" }, Sütun(G, 4, 3));
+      // okunup yeniden yerleşen boş tarih hücresi en başa sıralanır
+      G.VerileriYerleştir(Metin.Replace("28.02.2022", ""));
+      G.Sirala(4);
+      Assert.Equal(new[] { "", "31.12.2023", "05.03.2024" }, Sütun(G, 4, 3));
       G.Sirala(2, false);
       Assert.Equal(new[] { "10.000,00", "2.500,50", "900,00" }, Sütun(G, 2, 3));
       G.Sirala(1);

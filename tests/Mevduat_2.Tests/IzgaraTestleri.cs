@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Mevduat_2;
 using Microsoft.Office.Interop.Excel;
@@ -55,6 +56,11 @@ public class IzgaraTestleri
       Assert.Equal(new[] { "Euro", "2.500,00" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
       int Satirlar = G.RowCount;
 
+      // tutamacı yeniden oluşan ızgarada olaylar bir kez işler
+      int Oluşan = 0;
+      G.HandleCreated += (s, e) => Oluşan++;
+      typeof(Control).GetMethod("RecreateHandle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(G, null);
+      Assert.Equal(1, Oluşan);
       G.CurrentCell = G[1, 1];
       Tuş(G, Keys.Insert);
       Assert.Equal(Satirlar + 1, G.RowCount);

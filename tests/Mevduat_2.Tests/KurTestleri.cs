@@ -10,6 +10,7 @@ public class KurTestleri
     // Cumartesi: bir önceki iş gününün (Cuma) kurları
     Assert.Equal(40.8301, TC_MB.MerkezBankasindanDövizAlişKuruÖğren(new DateTime(2024, 3, 9), "İngiliz Sterlini"));
     Assert.Equal(34.8720, TC_MB.MerkezBankasindanDövizAlişKuruÖğren(new DateTime(2024, 3, 8), "EUR"));
+    Assert.Equal(8.6290, TC_MB.MerkezBankasindanDövizAlişKuruÖğren(new DateTime(2024, 3, 5), "Birleşik Arap Emirlikleri Dirhemi"));
   }
 
   [Fact]

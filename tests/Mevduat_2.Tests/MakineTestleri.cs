@@ -14,10 +14,18 @@ public class MakineTestleri
     FrmMevduat_2 F = Kullanici.FormuAç();
     try
     {
+      // kayıtlı satır yokken ayrıntı boş hesap makinesini açar
+      Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay_1"));
+      Assert.True(Kullanici.Al<Panel>(F, "Pnl_Hesap").Visible);
+      Kullanici.Tıkla(Kullanici.Al<PictureBox>(F, "Pic_KapatM"));
+
       Kullanici.SatirGir(Kullanici.Al<Ex_Grid>(F, "Grid_1"), 0);
       Kullanici.Bas(Kullanici.Al<Button>(F, "Btn_2"));
       Kullanici.Tıkla(Kullanici.Al<RadioButton>(F, "RB_41"));
       Ex_Grid G = Kullanici.Al<Ex_Grid>(F, "Grid_2");
+      // toplam satırında ayrıntı yok
+      G.CurrentCell = G[1, 1];
+      Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay"));
       G.CurrentCell = G[1, 0];
       Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay"));
 
@@ -47,10 +55,12 @@ public class MakineTestleri
       Kullanici.Tıkla(Kullanici.Al<PictureBox>(F, "Pic_KapatM"));
       Assert.False(P.Visible);
 
-      // 181 günlük vade hesap makinesinde 6 aylık vadedir
+      // 181 günlük vade hesap makinesinde 6 aylık vadedir; üstündeki boş satır sayılmaz
       Ex_Grid G1 = Kullanici.Al<Ex_Grid>(F, "Grid_1");
-      Kullanici.HücreyeYaz(G1, 0, 9, "181 Gün");
-      G1.CurrentCell = G1[9, 0];
+      G1.CurrentCell = G1[0, 0];
+      Kullanici.Olay(G1, "OnKeyDown", new KeyEventArgs(Keys.Insert));
+      Kullanici.HücreyeYaz(G1, 1, 9, "181 Gün");
+      G1.CurrentCell = G1[9, 1];
       Kullanici.Tıkla(Kullanici.Al<Label>(F, "Lbl_Detay_1"));
       Assert.Equal("6 Ay", Kullanici.Al<ComboBox>(F, "Cmb_5").Text);
     }
