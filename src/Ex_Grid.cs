@@ -542,8 +542,7 @@ public class Ex_Grid : DataGridView
     /// </summary>
     private void DeğerFormatla(int Kolon, int Satir, object Değer)
     {
-        object gelen = null;
-        gelen = Değer;
+        object gelen = Değer;
         if (Columns[Kolon].Tag != null)
         {
             switch (Columns[Kolon].Tag.ToString())
@@ -783,7 +782,7 @@ public class Ex_Grid : DataGridView
         PopUp.Size = new Size(184, 154);
         // MnTümünüSeç
         MnTümünüSeç.Name = "MnTümünüSeç";
-        MnTümünüSeç.ShortcutKeys = (Keys)((Keys.Control | Keys.A));
+        MnTümünüSeç.ShortcutKeys = Keys.Control | Keys.A;
         MnTümünüSeç.Size = new Size(183, 22);
         MnTümünüSeç.Text = "&Tümünü Seç";
         MnTümünüSeç.Click -= MnTümünüSeç_Click;
@@ -793,14 +792,14 @@ public class Ex_Grid : DataGridView
         MnBoş1.Size = new Size(180, 6);
         // MnKopyala
         MnKopyala.Name = "MnKopyala";
-        MnKopyala.ShortcutKeys = (Keys)((Keys.Control | Keys.C));
+        MnKopyala.ShortcutKeys = Keys.Control | Keys.C;
         MnKopyala.Size = new Size(183, 22);
         MnKopyala.Text = "K&opyala";
         MnKopyala.Click -= MnKopyala_Click;
         MnKopyala.Click += MnKopyala_Click;
         // MnYapiştir
         MnYapiştir.Name = "MnYapiştir";
-        MnYapiştir.ShortcutKeys = (Keys)((Keys.Control | Keys.V));
+        MnYapiştir.ShortcutKeys = Keys.Control | Keys.V;
         MnYapiştir.Size = new Size(183, 22);
         MnYapiştir.Text = "&Yapıştır";
         MnYapiştir.Click -= MnYapiştir_Click;
@@ -810,21 +809,21 @@ public class Ex_Grid : DataGridView
         MnBoş2.Size = new Size(180, 6);
         // MnEkle
         MnEkle.Name = "MnEkle";
-        MnEkle.ShortcutKeys = (Keys)Keys.Insert;
+        MnEkle.ShortcutKeys = Keys.Insert;
         MnEkle.Size = new Size(183, 22);
         MnEkle.Text = "Satır &Ekle";
         MnEkle.Click -= MnEkle_Click;
         MnEkle.Click += MnEkle_Click;
         // MnTemizle
         MnTemizle.Name = "MnTemizle";
-        MnTemizle.ShortcutKeys = (Keys)Keys.Delete;
+        MnTemizle.ShortcutKeys = Keys.Delete;
         MnTemizle.Size = new Size(183, 22);
         MnTemizle.Text = "Seçimi Temizle";
         MnTemizle.Click -= MnTemizle_Click;
         MnTemizle.Click += MnTemizle_Click;
         // MnSil
         MnSil.Name = "MnSil";
-        MnSil.ShortcutKeys = (Keys)Keys.Delete;
+        MnSil.ShortcutKeys = Keys.Delete;
         MnSil.Size = new Size(183, 22);
         MnSil.Text = "&Sil";
         MnSil.Click -= MnSil_Click;
@@ -863,28 +862,28 @@ public class Ex_Grid : DataGridView
 
     public void MnYapiştir_Click(object sender, EventArgs e)
     {
-        // The split pieces are clipboard lines, not columns; each line is then split on tabs into
-        // cells. A single line without '\r' pastes nothing.
-        string[] Kolonlar = Clipboard.GetText().Split('\r');
-        if (Kolonlar.Length > 1)
+        // Each clipboard line is split on tabs into cells. A single line without '\r' pastes
+        // nothing.
+        string[] Satirlar = Clipboard.GetText().Split('\r');
+        if (Satirlar.Length > 1)
         {
             int Satir = this.CurrentCell.RowIndex;
             int Kolon = this.CurrentCell.ColumnIndex;
             // Rows are added so the pasted block fits below the current cell.
-            if (this.RowCount < Satir + Kolonlar.Length) this.RowCount = Satir + Kolonlar.Length;
+            if (this.RowCount < Satir + Satirlar.Length) this.RowCount = Satir + Satirlar.Length;
 
-            for (int k = 0; k < Kolonlar.Length; k++)
+            for (int s = 0; s < Satirlar.Length; s++)
             {
-                string[] Satirlar = Kolonlar[k].Split('\t');
-                for (int s = 0; s < Satirlar.Length; s++)
+                string[] Kolonlar = Satirlar[s].Split('\t');
+                for (int k = 0; k < Kolonlar.Length; k++)
                 {
                     // Cells past the last column are dropped.
-                    if (s + Kolon < ColumnCount)
+                    if (k + Kolon < ColumnCount)
                     {
                         // Lines after the first keep the '\n' of the "\r\n" break, which is
                         // removed here.
-                        if (Satirlar[s].StartsWith('\n'.ToString())) Satirlar[s] = Satirlar[s].Substring(1);
-                        DeğerFormatla(s + Kolon, Satir + k, Satirlar[s]);
+                        if (Kolonlar[k].StartsWith('\n'.ToString())) Kolonlar[k] = Kolonlar[k].Substring(1);
+                        DeğerFormatla(k + Kolon, Satir + s, Kolonlar[k]);
                     }
                 }
             }
