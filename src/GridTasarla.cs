@@ -312,8 +312,8 @@ class GridTasarla
   {
     // A narrow, read-only separator column headed "_". It still takes up an index.
     G.Columns.Add("", "_");
-    var k2 = G.Columns[G.Columns.Count - 1];
-    k2.ReadOnly = true;
-    k2.Width = 10;
+    DataGridViewColumn Kol = G.Columns[G.Columns.Count - 1];
+    Kol.ReadOnly = true;
+    Kol.Width = 10;
   }
 }

@@ -735,8 +735,7 @@ namespace Mevduat_2
         if (Grid_2.CurrentCell != null) S = Genel.SayiDeğeri(DeğerOku(Grid_2[0, Grid_2.CurrentCell.RowIndex])) - 1;
       // No deposit there (a row without an amount, the totals row, no rows): the calculator stays as it is.
       if (S < 0 || Veri.Doviz == null) return;
-      _Doviz Dv = new _Doviz();
-      Dv = Veri.Doviz[S];
+      _Doviz Dv = Veri.Doviz[S];
       Cmb_1.Text = HesapTarih.ToString("dd.MM.yyyy");
       BilançoComboAyarla();
       Cmb_2.Text = Dv.Bl_Tarih.ToString("dd.MM.yyyy");
