@@ -214,7 +214,7 @@ class PrgA
             "bilgi.aspx?t=YavruIsle&u=" + Application.ProductName;
 
         using (System.Net.WebClient client = new System.Net.WebClient())
-            try { var data = client.DownloadData(Dradeto_Adres.Url + URL1); }
+            try { client.DownloadData(Dradeto_Adres.Url + URL1); }
             catch (Exception) { }
     }
 }
