@@ -84,6 +84,24 @@ public class Ex_Grid : DataGridView
         typeof(DataGridView).GetMethod("PrepareEditingRow", Gizli).Invoke(this, new object[] { true, false });
     }
 
+    // Windows starts an edit only on a key press, not with Ctrl held, and with Alt held only for
+    // Alt+Down/Up on a list; Mono on any key message, so Ctrl+V pasted into the cell's editor too,
+    // which wrote it back, and a key's release opened the editor.
+    private bool TuşlaDüzenlemeYok;
+    protected override bool ProcessKeyEventArgs(ref Message m)
+    {
+        Keys Tuş = (Keys)(int)m.WParam & Keys.KeyCode;
+        bool Basiş = m.Msg == 0x100 || m.Msg == 0x104; // WM_KEYDOWN, WM_SYSKEYDOWN
+        TuşlaDüzenlemeYok = MonoAltinda && (!Basiş || (ModifierKeys & Keys.Control) != 0 || (ModifierKeys & Keys.Alt) != 0 && Tuş != Keys.Down && Tuş != Keys.Up);
+        try { return base.ProcessKeyEventArgs(ref m); }
+        finally { TuşlaDüzenlemeYok = false; }
+    }
+
+    protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+    {
+        if (TuşlaDüzenlemeYok) e.Cancel = true; else base.OnCellBeginEdit(e);
+    }
+
     #endregion
 
     #region "Verileri Göster"

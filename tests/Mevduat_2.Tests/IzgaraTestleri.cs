@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Mevduat_2;
 using Microsoft.Office.Interop.Excel;
@@ -21,6 +23,16 @@ public class IzgaraTestleri
   }
 
   static void Tuş(Ex_Grid G, Keys Tuş) { Kullanici.Olay(G, "OnKeyDown", new KeyEventArgs(Tuş)); }
+
+  /// <summary>Clicks a cell with the mouse and presses Tuşlar on the keyboard, through the X server (xdotool).</summary>
+  static void TıklaBas(Ex_Grid G, int Kolon, int Satir, string Tuşlar)
+  {
+    Rectangle R = G.GetCellDisplayRectangle(Kolon, Satir, false);
+    Point P = G.PointToScreen(new Point(R.X + R.Width / 2, R.Y + R.Height / 2));
+    Process X = Process.Start("xdotool", $"mousemove {P.X} {P.Y} click 1 key {Tuşlar}");
+    while (!X.HasExited) System.Windows.Forms.Application.DoEvents();
+    for (int i = 0; i < 30; i++) { Thread.Sleep(10); System.Windows.Forms.Application.DoEvents(); }
+  }
 
   [Fact]
   public void Menu_ve_tuslar_sec_kopyala_yapistir_ekle_sil_excele_ver()
@@ -54,6 +66,13 @@ public class IzgaraTestleri
       Tuş(G, Keys.Control | Keys.V);
       Assert.Equal(İlkSatir, Enumerable.Range(0, G.ColumnCount).Select(k => G.MetinÖğren(k, 1)));
       Assert.Equal(new[] { "Euro", "2.500,00" }, new[] { G.MetinÖğren(1, 2), G.MetinÖğren(2, 2) });
+
+      // klavyedeki Ctrl+V hücrenin düzenleyicisini açmaz: yapıştırılanlar hücreden çıkınca da kalır
+      Clipboard.SetText("5.000,00\r\n7.000,00");
+      TıklaBas(G, 2, 1, "ctrl+v");
+      Assert.False(G.IsCurrentCellInEditMode);
+      G.CurrentCell = G[1, 0];
+      Assert.Equal(new[] { "5.000,00", "7.000,00" }, new[] { G.MetinÖğren(2, 1), G.MetinÖğren(2, 2) });
       int Satirlar = G.RowCount;
 
       // tutamacı yeniden oluşan ızgarada olaylar bir kez işler
